@@ -1,0 +1,83 @@
+using System;
+using System.Windows.Forms;
+using System.IO;
+
+using GalroNix.AppFramework;
+using GalroNix.Framework;
+using GalroNix.WePDFWatermarkRemover.Core;
+using GalroNix.Framework.Concurrency;
+
+namespace Filters
+{
+    /// <summary>
+    /// Base converter that marks the output files of the restricted edition.
+    /// </summary>
+    public partial class WatermarkFilter : __n0f903058aa0127e030806fcd.__n0f903058aa0127e030806fcd
+    {
+        /// <summary>
+        /// Determines whether converter support conversion of specified document type.
+        /// </summary>
+        /// <param name="file">File path or URL.</param>
+        /// <returns>
+        /// 	<c>true</c> if converter support specified document type; otherwise, <c>false</c>.
+        /// </returns>
+        public override bool Support(string file) {
+            // The base check runs first, so the store lookup below only sees files the base filter
+            // already accepts.
+            if (!base.Support(file)) {
+                return false;
+            }
+
+            // The null owner window means any prompt raised during this check has no parent form.
+            return
+                ((__n8beef052cb89447feebeb00e.__n8beef052cb89447feebeb00e)__n4039f5127b846b670b42a355.__n4039f5127b846b670b42a355.Default).__n50e7275eae6566eec903fdb6(file, (IWin32Window)null);
+        }
+
+        #region Properties
+
+        /// <summary>
+        /// Gets filter.
+        /// </summary>
+        /// <value>The filter.</value>
+        public override __n866afb86b7dc03865fd35722.__n866afb86b7dc03865fd35722 Filter {
+            get {
+                // This is created once in the constructor and never replaced, so every call
+                // returns the same instance.
+                return filter;
+            }
+        }
+
+        #endregion //Properties
+
+        /// <summary>
+        /// This stamps a notice into the output only when the store check below returns false and
+        /// the output file exists. A conversion that produced no file is left alone.
+        /// </summary>
+        protected void ShowFileNotice(String fileName) {
+            if (!((StoreClient)AppContextCommonGeneric<__n1a3e5e7db256973a77cc24d7.__n1a3e5e7db256973a77cc24d7>.Default).__n8e802dc0119834f006002eea() && File.Exists(fileName)) {
+                // The same text is assigned to the app context in MainApplication. Only files that
+                // pass this check get the notice.
+                if (__nae8aeff2a6485ebee034a547.__nae8aeff2a6485ebee034a547.__ne300130a25e5353c64b19783(fileName, Resources.StringTable.GetText32())) {
+                    // The notice is the product name followed by a fixed suffix.
+                    String watermarkMessage =
+                        Application.ProductName + Resources.StringTable.GetText33();
+                    __nae1d08de98994bddf2068945.__nae1d08de98994bddf2068945.__nf0b98751b83ea33ddc7e5ed2(fileName, new string[] { watermarkMessage });
+                }
+            }
+        }
+
+        #region Constructors
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="WatermarkFilter"/> class.
+        /// </summary>
+        public WatermarkFilter() {
+            // The first argument and the extension list come from the string table. Support defers
+            // to the base class before anything else.
+            filter = new __n866afb86b7dc03865fd35722.__n866afb86b7dc03865fd35722(
+                Resources.StringTable.GetText34(), new string[] { Resources.StringTable.GetText35() });
+        }
+
+        #endregion //Constructors
+    }
+}
