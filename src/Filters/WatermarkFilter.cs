@@ -4,8 +4,6 @@ using System.IO;
 
 using GalroNix.AppFramework;
 using GalroNix.Framework;
-using GalroNix.WePDFWatermarkRemover.Core;
-using GalroNix.Framework.Concurrency;
 
 namespace Filters
 {
@@ -14,6 +12,8 @@ namespace Filters
     /// </summary>
     public partial class WatermarkFilter : __n0f903058aa0127e030806fcd.__n0f903058aa0127e030806fcd
     {
+        private readonly __n866afb86b7dc03865fd35722.__n866afb86b7dc03865fd35722 filter;
+
         /// <summary>
         /// Determines whether converter support conversion of specified document type.
         /// </summary>
@@ -48,6 +48,15 @@ namespace Filters
         }
 
         #endregion //Properties
+
+        /// <summary>
+        /// Writes target as source without its watermarks, with the notice of an unregistered copy.
+        /// </summary>
+        public override void Convert(string source, string target)
+        {
+            __nae1d08de98994bddf2068945.__nae1d08de98994bddf2068945.__n9fb2af5609e8be5ebaa40853(source, target);
+            ShowFileNotice(target);
+        }
 
         /// <summary>
         /// This stamps a notice into the output only when the store check below returns false and

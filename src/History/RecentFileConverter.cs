@@ -4,15 +4,10 @@ using System.Windows.Forms;
 using System.Security;
 
 using GalroNix.AppFramework;
-using GalroNix.BaseIgloo;
-using GalroNix.WePDFWatermarkRemover.Core;
-using GalroNix.Windows;
 using GalroNix.Windows.RecentItemManagement;
 using GalroNix.WePDFWatermarkRemover.Startup.Properties;
 using GalroNix.Windows.Forms;
-using GalroNix.Framework.Collections.Generic;
 using System.IO;
-using GalroNix.Framework.Collections;
 
 namespace History
 {
@@ -21,6 +16,13 @@ namespace History
     /// </summary>
     public partial class RecentFileConverter : Filters.WatermarkFilter
     {
+        private RecentItemList recentItems;
+
+        /// <summary>
+        /// Set when a new source met the limit; MainApplication warns after the run and clears it.
+        /// </summary>
+        internal bool warningPending;
+
         #region Constructors
 
         /// <summary>

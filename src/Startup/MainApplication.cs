@@ -4,24 +4,19 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using GalroNix.OfficeManagement;
-using GalroNix.WindowsInstallerManagement;
 using GalroNix.Windows.Forms;
-using GalroNix.Framework.Diagnostics;
 using GalroNix.WeConvert.Presentation;
 using GalroNix.AppFramework;
 using GalroNix.Framework;
-using GalroNix.Framework.Notification;
-using GalroNix.Framework.Net;
-using GalroNix.Framework.IO;
-using GalroNix.Framework.Concurrency;
 using GalroNix.Windows.Forms.Ribbons;
-using GalroNix.Windows.Converters;
 
 namespace Startup
 {
     public partial class MainApplication : __n8dee4125e1e2c9d2bb7eddd7.__n8dee4125e1e2c9d2bb7eddd7
     {
+        private History.RecentFileConverter recentFiles;
+        private __n5f6be6f51d644466a5041010.__n5f6be6f51d644466a5041010 mainWindow;
+
         public MainApplication() {
             // The base setup runs before the store and context fields below are assigned.
             base.__nf45e0868414b8d8fae01c4a9(false);
@@ -139,6 +134,13 @@ namespace Startup
         // Close form
         private void MainWindow_FormClosing(Object sender, FormClosingEventArgs e)
         {
+            if (StoreClient.__n70a2c6c822457502c368f5f8 && !((StoreClient)AppContextCommonGeneric<__n1a3e5e7db256973a77cc24d7.__n1a3e5e7db256973a77cc24d7>.Default).__n8e802dc0119834f006002eea())
+            {
+                using (Ui.NoticeForm noticeForm = new Ui.NoticeForm())
+                {
+                    noticeForm.ShowDialog(mainWindow);
+                }
+            }
         }
 
         private void ViewModel_Changed(object sender, EventArgs e)

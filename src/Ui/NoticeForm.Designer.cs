@@ -248,4 +248,18 @@ partial class NoticeForm
 
     }
     #endregion
+
+    private ThemedButton cancelButton;
+    private ThemedButton trialButton;
+    private ThemedButton buyButton;
+    private InfoLabel titleLabel;
+    private InfoLabel messageLabel;
+    private TabHost tabHost;
+    private InfoLabel evaluationKeyLabel;
+    private InfoLabel warningLabel;
+    private HyperlinkLabel websiteLink;
+    private InfoLabel infoLabel;
+    private HyperlinkLabel secondaryLink;
+    private InfoLabel expiredLabel;
+    private SeparatorLine separatorLine;
 }

@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+
+using GalroNix.Framework;
+
+namespace GalroNix.WeConvert.Presentation
+{
+    /// <summary>
+    /// The view model of the main window: the files to convert, the output folder and the run.
+    /// </summary>
+    public class ConvertViewModel
+    {
+        private event CancelEventHandler Cancel;
+        private event EventHandler Changed;
+
+        /// <summary>
+        /// The files to convert, in the order they were added.
+        /// </summary>
+        public List<string> Files { get; } = new List<string>();
+
+        /// <summary>
+        /// The state of each converted file: done, or its error.
+        /// </summary>
+        public Dictionary<string, string> States { get; } = new Dictionary<string, string>();
+
+        public string OutputFolder { get; set; }
+
+        public List<__n643c89ce8461249b0a623ad9.__n643c89ce8461249b0a623ad9> Converters
+        {
+            get { return DefaultObject<__n36166c10217b51b163692b1f.__n36166c10217b51b163692b1f>.Default.__n8bd0bc6a4557d5026d6e030b; }
+        }
+
+        /// <summary>
+        /// Adds a handler of the Cancel event, raised before a run starts.
+        /// </summary>
+        public void __n0351dd1cb02c59df25944edd(CancelEventHandler handler)
+        {
+            Cancel += handler;
+        }
+
+        /// <summary>
+        /// Adds a handler of the Changed event, raised when files are added and when a run ends.
+        /// </summary>
+        public void __ndbd6689206e7aee3289636d2(EventHandler handler)
+        {
+            Changed += handler;
+        }
+
+        /// <summary>
+        /// Adds the files that a registered converter supports.
+        /// </summary>
+        public void Add(IEnumerable<string> files)
+        {
+            foreach (string file in files)
+            {
+                if (!Files.Contains(file) && Converters.Any(converter => converter.Support(file)))
+                {
+                    Files.Add(file);
+                }
+            }
+            Changed?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Sends each file to the first converter that supports it; a file that fails keeps its error.
+        /// </summary>
+        public void Run()
+        {
+            CancelEventArgs e = new CancelEventArgs();
+            Cancel?.Invoke(this, e);
+            if (e.Cancel)
+            {
+                return;
+            }
+            foreach (string file in Files)
+            {
+                try
+                {
+                    string target = Path.Combine(OutputFolder, Path.GetFileNameWithoutExtension(file) + __n1a3e5e7db256973a77cc24d7.__n1a3e5e7db256973a77cc24d7.__n14ea7a901955d74768a3ef82);
+                    Converters.First(converter => converter.Support(file)).Convert(file, target);
+                    States[file] = "Done";
+                }
+                catch (Exception exc)
+                {
+                    States[file] = exc.Message;
+                }
+            }
+            Changed?.Invoke(this, EventArgs.Empty);
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Linq;
+
+namespace __n866afb86b7dc03865fd35722
+{
+    /// <summary>
+    /// A file filter: a description and the extensions it takes.
+    /// </summary>
+    public class __n866afb86b7dc03865fd35722
+    {
+        public __n866afb86b7dc03865fd35722(string description, string[] extensions)
+        {
+            Description = description;
+            Extensions = extensions;
+        }
+
+        public string Description { get; }
+
+        public string[] Extensions { get; }
+
+        /// <summary>
+        /// The entry of an open dialog's filter.
+        /// </summary>
+        public override string ToString()
+        {
+            string patterns = string.Join(";", Extensions.Select(extension => "*" + extension));
+            return Description + " (" + patterns + ")|" + patterns;
+        }
+    }
+}

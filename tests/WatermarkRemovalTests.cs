@@ -1,0 +1,68 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+
+using Xunit;
+
+namespace Tests
+{
+    public class WatermarkRemovalTests
+    {
+        private const string Body = "BT /F1 12 Tf 72 700 Td (Body text) Tj ET\n";
+
+        [Fact]
+        public void RunRemovesTaggedWatermarkAndAnnotationAndKeepsTheBody()
+        {
+            TestApplication application = TestApplication.Start();
+            string source = application.MakePdf("in.pdf",
+                Body + "/Artifact <</Type /Pagination /Subtype /Watermark>> BDC BT /F1 40 Tf (DRAFT) Tj ET EMC\n", true);
+            using (var window = application.CreateWindow())
+            {
+                window.ViewModel.OutputFolder = Directory.CreateDirectory(Path.Combine(application.Folder, "out")).FullName;
+                window.ViewModel.Add(new[] { source });
+                window.ViewModel.Run();
+                Assert.Equal("Done", window.ViewModel.States[source]);
+            }
+
+            List<string> annotations;
+            List<string> texts = TestApplication.Read(Path.Combine(application.Folder, "out", "in.pdf"), out annotations);
+            Assert.Contains("Body text", texts);
+            Assert.DoesNotContain("DRAFT", texts);
+            Assert.Empty(annotations);
+        }
+
+        [Fact]
+        public void LearnedTextIsRemovedFromLaterFilesUntilTheCacheIsCleared()
+        {
+            TestApplication application = TestApplication.Start();
+            string tagged = application.MakePdf("tagged.pdf", Body + "/Artifact /WM BDC BT (CONFIDENTIAL) Tj ET EMC\n"
+                .Replace("/WM", "<</Subtype /Watermark>>"));
+            string untagged = application.MakePdf("untagged.pdf", Body + "BT [(CONFIDENTIAL)] TJ ET\n");
+            string target = Path.Combine(application.Folder, "out.pdf");
+            using (var window = application.CreateWindow())
+            {
+                TestApplication.Converter.Convert(tagged, target);
+                TestApplication.Converter.Convert(untagged, target);
+                List<string> annotations;
+                Assert.DoesNotContain("CONFIDENTIAL", TestApplication.Read(target, out annotations));
+
+                var ribbon = window.Controls.OfType<System.Windows.Forms.ToolStrip>().Single();
+                var splitButton = (__n5a43a965b53e7ddd415ed7fe.__n5a43a965b53e7ddd415ed7fe)ribbon.Items[2];
+                ((__n5a43a965b53e7ddd415ed7fe.__n5a43a965b53e7ddd415ed7fe)splitButton.DropDownItems[1]).PerformButtonClick();
+                TestApplication.Converter.Convert(untagged, target);
+                Assert.Contains("CONFIDENTIAL", TestApplication.Read(target, out annotations));
+            }
+        }
+
+        [Fact]
+        public void SupportTakesPdfFilesOnly()
+        {
+            TestApplication application = TestApplication.Start();
+            string pdf = application.MakePdf("a.PDF", Body);
+            string text = Path.Combine(application.Folder, "a.txt");
+            File.WriteAllText(text, "plain");
+            Assert.True(TestApplication.Converter.Support(pdf));
+            Assert.False(TestApplication.Converter.Support(text));
+        }
+    }
+}
