@@ -31,31 +31,16 @@ namespace Ui
 
         private void OkButton_Click(object sender, EventArgs e)
         {
-            string message = Register(keyBox.Text.Trim());
-            if (message != null)
+            string key = keyBox.Text.Trim();
+            StoreLicense license = key.Length == 0 ? null : Stubs.LicenseServer.Request(StoreClient.__n2b074417222bfbd48fae85c6, key);
+            if (license == null)
             {
+                string message = key.Length == 0 ? "Enter a licence key." : "The licence key was refused.";
                 MessageBox.Show(this, message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            DialogResult = DialogResult.OK;
-        }
-
-        /// <summary>
-        /// Registers the key; returns why it was refused, or null when accepted.
-        /// </summary>
-        public static string Register(string key)
-        {
-            if (key.Length == 0)
-            {
-                return "Enter a licence key.";
-            }
-            StoreLicense license = Stubs.LicenseServer.Request(StoreClient.__n2b074417222bfbd48fae85c6, key);
-            if (license == null)
-            {
-                return "The licence key was refused.";
-            }
             __n8a4736d86724e8d475b52d61.__n8a4736d86724e8d475b52d61.__n4795c6844391e295c941fee6.Accept(license);
-            return null;
+            DialogResult = DialogResult.OK;
         }
     }
 }

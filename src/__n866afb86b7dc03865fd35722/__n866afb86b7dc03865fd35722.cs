@@ -22,7 +22,7 @@ namespace __n866afb86b7dc03865fd35722
         /// </summary>
         public override string ToString()
         {
-            string patterns = string.Join(";", Extensions.Select(extension => "*" + extension));
+            string patterns = string.Join(";", Extensions.Select(extension => "*." + extension.TrimStart('.')));
             return Description + " (" + patterns + ")|" + patterns;
         }
     }

@@ -6,6 +6,7 @@ using GalroNix.Framework;
 using PdfSharp.Drawing;
 using PdfSharp.Fonts;
 using PdfSharp.Pdf;
+using PdfSharp.Pdf.Annotations;
 using PdfSharp.Pdf.Content;
 using PdfSharp.Pdf.Content.Objects;
 using PdfSharp.Pdf.IO;
@@ -29,8 +30,9 @@ namespace __nae1d08de98994bddf2068945
         public static string __nb40afbd6dfe0c1d0c5fdfac6 { get; set; }
 
         /// <summary>
-        /// Writes target as source without its watermarks: the /Watermark annotations, the
-        /// marked-content sequences tagged as watermark artifacts, and the text shown by them before.
+        /// Writes target as source without its watermarks: the /Watermark annotations and the
+        /// marked-content sequences tagged as watermark artifacts, whose texts go into the watermark
+        /// cache, and the text-showing operators whose text the cache holds.
         /// </summary>
         public static void __n9fb2af5609e8be5ebaa40853(string source, string target)
         {
@@ -39,7 +41,7 @@ namespace __nae1d08de98994bddf2068945
             {
                 foreach (PdfPage page in document.Pages)
                 {
-                    foreach (var annotation in page.Annotations.Cast<PdfSharp.Pdf.Annotations.PdfAnnotation>().ToList())
+                    foreach (PdfAnnotation annotation in page.Annotations.Cast<PdfAnnotation>().ToList())
                     {
                         if (annotation.Elements.GetName("/Subtype") == "/Watermark")
                         {
