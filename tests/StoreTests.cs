@@ -11,8 +11,6 @@ namespace Tests
 {
     public class StoreTests
     {
-        private const string Body = "BT /F1 12 Tf 72 700 Td (Body text) Tj ET\n";
-
         private static void GiveLicense(string key, params string[] entries)
         {
             StoreLicense license = new StoreLicense { LicenseKey = key, __n187bd9610b9b564d36a524bb = new StoreLicenseEntries() };
@@ -31,7 +29,7 @@ namespace Tests
         {
             TestApplication application = TestApplication.Start();
             string target = Path.Combine(application.Folder, "out.pdf");
-            TestApplication.Converter.Convert(application.MakePdf("in.pdf", Body), target);
+            TestApplication.Converter.Convert(application.MakePdf("in.pdf", TestApplication.Body), target);
             List<string> texts = Texts(target);
             Assert.Equal(2, texts.Count);
             Assert.StartsWith(typeof(Startup.MainApplication).Assembly.GetCustomAttribute<AssemblyProductAttribute>().Product, texts[1]);
@@ -43,8 +41,8 @@ namespace Tests
             TestApplication application = TestApplication.Start();
             GiveLicense("first", StoreClient.__nb73c0c1f7bf97def5ea3a313 + "1");
             History.RecentFileConverter converter = TestApplication.Converter;
-            string first = application.MakePdf("first.pdf", Body);
-            string second = application.MakePdf("second.pdf", Body);
+            string first = application.MakePdf("first.pdf", TestApplication.Body);
+            string second = application.MakePdf("second.pdf", TestApplication.Body);
             string target = Path.Combine(application.Folder, "out.pdf");
 
             converter.Convert(first, target);

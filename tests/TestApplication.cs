@@ -22,6 +22,11 @@ namespace Tests
     /// </summary>
     public class TestApplication : Startup.MainApplication
     {
+        /// <summary>
+        /// The content of a page's body text.
+        /// </summary>
+        public const string Body = "BT /F1 12 Tf 72 700 Td (Body text) Tj ET\n";
+
         public readonly string Folder;
 
         private TestApplication(string folder)

@@ -8,14 +8,12 @@ namespace Tests
 {
     public class WatermarkRemovalTests
     {
-        private const string Body = "BT /F1 12 Tf 72 700 Td (Body text) Tj ET\n";
-
         [Fact]
         public void RunRemovesTaggedWatermarkAndAnnotationAndKeepsTheBody()
         {
             TestApplication application = TestApplication.Start();
             string source = application.MakePdf("in.pdf",
-                Body + "/Artifact <</Type /Pagination /Subtype /Watermark>> BDC BT /F1 40 Tf (DRAFT) Tj ET EMC\n", true);
+                TestApplication.Body + "/Artifact <</Type /Pagination /Subtype /Watermark>> BDC BT /F1 40 Tf (DRAFT) Tj ET EMC\n", true);
             using (var window = application.CreateWindow())
             {
                 window.ViewModel.OutputFolder = Directory.CreateDirectory(Path.Combine(application.Folder, "out")).FullName;
@@ -35,9 +33,8 @@ namespace Tests
         public void LearnedTextIsRemovedFromLaterFilesUntilTheCacheIsCleared()
         {
             TestApplication application = TestApplication.Start();
-            string tagged = application.MakePdf("tagged.pdf", Body + "/Artifact /WM BDC BT (CONFIDENTIAL) Tj ET EMC\n"
-                .Replace("/WM", "<</Subtype /Watermark>>"));
-            string untagged = application.MakePdf("untagged.pdf", Body + "BT [(CONFIDENTIAL)] TJ ET\n");
+            string tagged = application.MakePdf("tagged.pdf", TestApplication.Body + "/Artifact <</Subtype /Watermark>> BDC BT (CONFIDENTIAL) Tj ET EMC\n");
+            string untagged = application.MakePdf("untagged.pdf", TestApplication.Body + "BT [(CONFIDENTIAL)] TJ ET\n");
             string target = Path.Combine(application.Folder, "out.pdf");
             using (var window = application.CreateWindow())
             {
@@ -58,7 +55,7 @@ namespace Tests
         public void SupportTakesPdfFilesOnly()
         {
             TestApplication application = TestApplication.Start();
-            string pdf = application.MakePdf("a.PDF", Body);
+            string pdf = application.MakePdf("a.PDF", TestApplication.Body);
             string text = Path.Combine(application.Folder, "a.txt");
             File.WriteAllText(text, "plain");
             Assert.True(TestApplication.Converter.Support(pdf));
