@@ -6,6 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 
 using GalroNix.Framework;
+using GalroNix.Windows.Converters;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.Annotations;
 using PdfSharp.Pdf.Content;
@@ -39,7 +40,7 @@ namespace Tests
             string folder = Path.Combine(Path.GetTempPath(), "wm-tests", Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", folder);
-            DefaultObject<__n36166c10217b51b163692b1f.__n36166c10217b51b163692b1f>.Default.__n8bd0bc6a4557d5026d6e030b.Clear();
+            DefaultObject<ConverterRegistry>.Default.Converters.Clear();
             return new TestApplication(folder);
         }
 
@@ -50,7 +51,7 @@ namespace Tests
 
         public static History.RecentFileConverter Converter
         {
-            get { return (History.RecentFileConverter)DefaultObject<__n36166c10217b51b163692b1f.__n36166c10217b51b163692b1f>.Default.__n8bd0bc6a4557d5026d6e030b.Single(); }
+            get { return (History.RecentFileConverter)DefaultObject<ConverterRegistry>.Default.Converters.Single(); }
         }
 
         /// <summary>

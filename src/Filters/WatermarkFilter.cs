@@ -4,15 +4,16 @@ using System.IO;
 
 using GalroNix.AppFramework;
 using GalroNix.Framework;
+using GalroNix.Windows.Converters;
 
 namespace Filters
 {
     /// <summary>
     /// Base converter that marks the output files of the restricted edition.
     /// </summary>
-    public partial class WatermarkFilter : __n0f903058aa0127e030806fcd.__n0f903058aa0127e030806fcd
+    public partial class WatermarkFilter : ConverterBase
     {
-        private readonly __n866afb86b7dc03865fd35722.__n866afb86b7dc03865fd35722 filter;
+        private readonly FileFilter filter;
 
         /// <summary>
         /// Determines whether converter support conversion of specified document type.
@@ -39,7 +40,7 @@ namespace Filters
         /// Gets filter.
         /// </summary>
         /// <value>The filter.</value>
-        public override __n866afb86b7dc03865fd35722.__n866afb86b7dc03865fd35722 Filter {
+        public override FileFilter Filter {
             get {
                 // This is created once in the constructor and never replaced, so every call
                 // returns the same instance.
@@ -83,7 +84,7 @@ namespace Filters
         public WatermarkFilter() {
             // The first argument and the extension list come from the string table. Support defers
             // to the base class before anything else.
-            filter = new __n866afb86b7dc03865fd35722.__n866afb86b7dc03865fd35722(
+            filter = new FileFilter(
                 Resources.StringTable.GetText34(), new string[] { Resources.StringTable.GetText35() });
         }
 

@@ -9,6 +9,7 @@ using GalroNix.WeConvert.Presentation;
 using GalroNix.AppFramework;
 using GalroNix.Framework;
 using GalroNix.Windows.Forms.Ribbons;
+using GalroNix.Windows.Converters;
 
 namespace Startup
 {
@@ -47,7 +48,7 @@ namespace Startup
             // The converter is created before PreConvertWork is registered below. That handler
             // reads recentFiles, so the order matters.
             recentFiles = new History.RecentFileConverter();
-            DefaultObject<__n36166c10217b51b163692b1f.__n36166c10217b51b163692b1f>.Default.__n8bd0bc6a4557d5026d6e030b.AddRange(new __n643c89ce8461249b0a623ad9.__n643c89ce8461249b0a623ad9[] { recentFiles });
+            DefaultObject<ConverterRegistry>.Default.Converters.AddRange(new IConverter[] { recentFiles });
 
             // The store client calls this hook to build the conversion label.
             StoreClient.__n1a966cd5c0d5d975fe564267 = PreConvertWork;

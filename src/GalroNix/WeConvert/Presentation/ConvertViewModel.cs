@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 
 using GalroNix.Framework;
+using GalroNix.Windows.Converters;
 
 namespace GalroNix.WeConvert.Presentation
 {
@@ -28,9 +29,9 @@ namespace GalroNix.WeConvert.Presentation
 
         public string OutputFolder { get; set; }
 
-        public List<__n643c89ce8461249b0a623ad9.__n643c89ce8461249b0a623ad9> Converters
+        public List<IConverter> Converters
         {
-            get { return DefaultObject<__n36166c10217b51b163692b1f.__n36166c10217b51b163692b1f>.Default.__n8bd0bc6a4557d5026d6e030b; }
+            get { return DefaultObject<ConverterRegistry>.Default.Converters; }
         }
 
         /// <summary>

@@ -1,13 +1,13 @@
-namespace __n643c89ce8461249b0a623ad9
+namespace GalroNix.Windows.Converters
 {
     /// <summary>
     /// A converter of files.
     /// </summary>
-    public interface __n643c89ce8461249b0a623ad9
+    public interface IConverter
     {
         bool Support(string file);
 
-        __n866afb86b7dc03865fd35722.__n866afb86b7dc03865fd35722 Filter { get; }
+        FileFilter Filter { get; }
 
         void Convert(string source, string target);
     }

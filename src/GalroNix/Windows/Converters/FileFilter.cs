@@ -1,13 +1,13 @@
 using System.Linq;
 
-namespace __n866afb86b7dc03865fd35722
+namespace GalroNix.Windows.Converters
 {
     /// <summary>
     /// A file filter: a description and the extensions it takes.
     /// </summary>
-    public class __n866afb86b7dc03865fd35722
+    public class FileFilter
     {
-        public __n866afb86b7dc03865fd35722(string description, string[] extensions)
+        public FileFilter(string description, string[] extensions)
         {
             Description = description;
             Extensions = extensions;
