@@ -4,6 +4,7 @@ using System.IO;
 
 using GalroNix.AppFramework;
 using GalroNix.Framework;
+using GalroNix.WePDFWatermarkRemover.Core;
 using GalroNix.Windows.Converters;
 
 namespace Filters
@@ -31,7 +32,7 @@ namespace Filters
 
             // The null owner window means any prompt raised during this check has no parent form.
             return
-                ((__n8beef052cb89447feebeb00e.__n8beef052cb89447feebeb00e)__n4039f5127b846b670b42a355.__n4039f5127b846b670b42a355.Default).__n50e7275eae6566eec903fdb6(file, (IWin32Window)null);
+                ((IFileValidator)AppContextCommon.Default).ValidateFile(file, (IWin32Window)null);
         }
 
         #region Properties
@@ -55,7 +56,7 @@ namespace Filters
         /// </summary>
         public override void Convert(string source, string target)
         {
-            __nae1d08de98994bddf2068945.__nae1d08de98994bddf2068945.__n9fb2af5609e8be5ebaa40853(source, target);
+            WatermarkProcessor.RemoveWatermarks(source, target);
             ShowFileNotice(target);
         }
 
@@ -64,14 +65,14 @@ namespace Filters
         /// the output file exists. A conversion that produced no file is left alone.
         /// </summary>
         protected void ShowFileNotice(String fileName) {
-            if (!((StoreClient)AppContextCommonGeneric<__n1a3e5e7db256973a77cc24d7.__n1a3e5e7db256973a77cc24d7>.Default).__n8e802dc0119834f006002eea() && File.Exists(fileName)) {
+            if (!((StoreClient)AppContextCommonGeneric<WatermarkRemoverContext>.Default).__n8e802dc0119834f006002eea() && File.Exists(fileName)) {
                 // The same text is assigned to the app context in MainApplication. Only files that
                 // pass this check get the notice.
                 if (__nae8aeff2a6485ebee034a547.__nae8aeff2a6485ebee034a547.__ne300130a25e5353c64b19783(fileName, Resources.StringTable.GetText32())) {
                     // The notice is the product name followed by a fixed suffix.
                     String watermarkMessage =
                         Application.ProductName + Resources.StringTable.GetText33();
-                    __nae1d08de98994bddf2068945.__nae1d08de98994bddf2068945.__nf0b98751b83ea33ddc7e5ed2(fileName, new string[] { watermarkMessage });
+                    WatermarkProcessor.AddWatermark(fileName, new string[] { watermarkMessage });
                 }
             }
         }

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Security;
 
 using GalroNix.AppFramework;
+using GalroNix.WePDFWatermarkRemover.Core;
 using GalroNix.Windows.RecentItemManagement;
 using GalroNix.WePDFWatermarkRemover.Startup.Properties;
 using GalroNix.Windows.Forms;
@@ -48,13 +49,13 @@ namespace History
         public override void Convert(string source, string target)
         {
             // Perform conversion
-            __nae1d08de98994bddf2068945.__nae1d08de98994bddf2068945.__n9fb2af5609e8be5ebaa40853(source, target);
+            WatermarkProcessor.RemoveWatermarks(source, target);
 
             // Set watermark
             ShowFileNotice(target);
 
             // Stop processing for Full Version
-            if (((StoreClient)AppContextCommonGeneric<__n1a3e5e7db256973a77cc24d7.__n1a3e5e7db256973a77cc24d7>.Default).__na09f1785d198035a3377c87a())
+            if (((StoreClient)AppContextCommonGeneric<WatermarkRemoverContext>.Default).__na09f1785d198035a3377c87a())
             {
                 // Get session
                 int num = this.GetRemainingCount();
@@ -69,11 +70,11 @@ namespace History
                 if (File.Exists(target))
                 {
                     // Для контроля изменения лицензий
-                    if (((StoreClient)AppContextCommonGeneric<__n1a3e5e7db256973a77cc24d7.__n1a3e5e7db256973a77cc24d7>.Default).__nfa453896eca9390a37305472().LicenseKey != Settings.Default.LastRestrictLicense)
+                    if (((StoreClient)AppContextCommonGeneric<WatermarkRemoverContext>.Default).__nfa453896eca9390a37305472().LicenseKey != Settings.Default.LastRestrictLicense)
                     {
                         // When the licence key changes, the stored key is updated and the history
                         // is wiped. The new licence's limit then starts counting from zero.
-                        Settings.Default.LastRestrictLicense = ((StoreClient)AppContextCommonGeneric<__n1a3e5e7db256973a77cc24d7.__n1a3e5e7db256973a77cc24d7>.Default).__nfa453896eca9390a37305472().LicenseKey;
+                        Settings.Default.LastRestrictLicense = ((StoreClient)AppContextCommonGeneric<WatermarkRemoverContext>.Default).__nfa453896eca9390a37305472().LicenseKey;
                         recentItems.Clear(true);
                     }
 
@@ -91,7 +92,7 @@ namespace History
                             // The output is overwritten with the limit notice instead of the
                             // converted result. The flag below makes the next Changed event show a
                             // warning.
-                            __nae1d08de98994bddf2068945.__nae1d08de98994bddf2068945.__nf0b98751b83ea33ddc7e5ed2(target, watermarkMessage);
+                            WatermarkProcessor.AddWatermark(target, watermarkMessage);
 
                             warningPending = true;
                             return;
@@ -111,15 +112,15 @@ namespace History
         /// <returns>The available sessions.</returns>
         public int GetRemainingCount() {
             // A missing limit collection means there is no restriction, which is reported as -1.
-            if (((StoreClient)AppContextCommonGeneric<__n1a3e5e7db256973a77cc24d7.__n1a3e5e7db256973a77cc24d7>.Default).__nfa453896eca9390a37305472().__n187bd9610b9b564d36a524bb == null) {
+            if (((StoreClient)AppContextCommonGeneric<WatermarkRemoverContext>.Default).__nfa453896eca9390a37305472().__n187bd9610b9b564d36a524bb == null) {
                 return -1;
             }
-            if (((StoreClient)AppContextCommonGeneric<__n1a3e5e7db256973a77cc24d7.__n1a3e5e7db256973a77cc24d7>.Default).__nfa453896eca9390a37305472().__n187bd9610b9b564d36a524bb.__nd7d7ed6c5818bdd5915ccc03.Count == 0) {
+            if (((StoreClient)AppContextCommonGeneric<WatermarkRemoverContext>.Default).__nfa453896eca9390a37305472().__n187bd9610b9b564d36a524bb.__nd7d7ed6c5818bdd5915ccc03.Count == 0) {
                 return -1;
             }
 
             String reg;
-            reg = ((StoreClient)AppContextCommonGeneric<__n1a3e5e7db256973a77cc24d7.__n1a3e5e7db256973a77cc24d7>.Default).__nfa453896eca9390a37305472().__n187bd9610b9b564d36a524bb.__nd7d7ed6c5818bdd5915ccc03[0];
+            reg = ((StoreClient)AppContextCommonGeneric<WatermarkRemoverContext>.Default).__nfa453896eca9390a37305472().__n187bd9610b9b564d36a524bb.__nd7d7ed6c5818bdd5915ccc03[0];
 
             // The first entry must begin with the one-character prefix. If it does not, the result
             // is 0, which blocks every new file.

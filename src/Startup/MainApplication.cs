@@ -10,6 +10,7 @@ using GalroNix.AppFramework;
 using GalroNix.Framework;
 using GalroNix.Windows.Forms.Ribbons;
 using GalroNix.Windows.Converters;
+using GalroNix.WePDFWatermarkRemover.Core;
 
 namespace Startup
 {
@@ -29,8 +30,8 @@ namespace Startup
             StoreClient.__n2b074417222bfbd48fae85c6 = Resources.StringTable.GetText36();
             StoreClient.__nb73c0c1f7bf97def5ea3a313 = Resources.StringTable.GetText37();
 
-            __n1a3e5e7db256973a77cc24d7.__n1a3e5e7db256973a77cc24d7.__n14ea7a901955d74768a3ef82 = Resources.StringTable.GetText32();
-            __n1a3e5e7db256973a77cc24d7.__n1a3e5e7db256973a77cc24d7.__n39e82771aa9db68033cfdf48 = AppProcessMode.WePDFWatermarkRemover;
+            WatermarkRemoverContext.OutputExtension = Resources.StringTable.GetText32();
+            WatermarkRemoverContext.ProcessMode = AppProcessMode.WePDFWatermarkRemover;
 
             StoreClient.__nf0cfbdac55315d6a8f04030d(Resources.StringTable.GetText38());
 
@@ -43,7 +44,7 @@ namespace Startup
             StoreClient.__n70a2c6c822457502c368f5f8 = true;
 
             // The value 60 is assigned as it stands.
-            __n2eede4dd0ebddd4f98046311.__n2eede4dd0ebddd4f98046311.__n872324c01be8f5732e518ddb = 60;
+            WatermarkCacheSettings.Capacity = 60;
 
             // The converter is created before PreConvertWork is registered below. That handler
             // reads recentFiles, so the order matters.
@@ -53,7 +54,7 @@ namespace Startup
             // The store client calls this hook to build the conversion label.
             StoreClient.__n1a966cd5c0d5d975fe564267 = PreConvertWork;
 
-            __nae1d08de98994bddf2068945.__nae1d08de98994bddf2068945.__nb40afbd6dfe0c1d0c5fdfac6 =
+            WatermarkProcessor.Creator =
                 StoreClient.__nc60fac5d152bc284fce67936;
         }
 
@@ -63,7 +64,7 @@ namespace Startup
         /// </summary>
         private string PreConvertWork(string type)
         {
-            if (((StoreClient)AppContextCommonGeneric<__n1a3e5e7db256973a77cc24d7.__n1a3e5e7db256973a77cc24d7>.Default).__na09f1785d198035a3377c87a())
+            if (((StoreClient)AppContextCommonGeneric<WatermarkRemoverContext>.Default).__na09f1785d198035a3377c87a())
             {
                 int num = this.recentFiles.GetRemainingCount();
                 // Zero is still shown, so the user learns that no new documents remain.
@@ -81,7 +82,7 @@ namespace Startup
         /// <returns></returns>
         protected override Form CreateMainForm()
         {
-            ((StoreClient)AppContextCommonGeneric<__n1a3e5e7db256973a77cc24d7.__n1a3e5e7db256973a77cc24d7>.Default).__n9f957e15855c0085194de4d2(GalroNix.WePDFWatermarkRemover.Startup.Properties.Resources.app);
+            ((StoreClient)AppContextCommonGeneric<WatermarkRemoverContext>.Default).__n9f957e15855c0085194de4d2(GalroNix.WePDFWatermarkRemover.Startup.Properties.Resources.app);
 
             // Main app form
             this.mainWindow = new __n5f6be6f51d644466a5041010.__n5f6be6f51d644466a5041010();
@@ -135,7 +136,7 @@ namespace Startup
         // Close form
         private void MainWindow_FormClosing(Object sender, FormClosingEventArgs e)
         {
-            if (StoreClient.__n70a2c6c822457502c368f5f8 && !((StoreClient)AppContextCommonGeneric<__n1a3e5e7db256973a77cc24d7.__n1a3e5e7db256973a77cc24d7>.Default).__n8e802dc0119834f006002eea())
+            if (StoreClient.__n70a2c6c822457502c368f5f8 && !((StoreClient)AppContextCommonGeneric<WatermarkRemoverContext>.Default).__n8e802dc0119834f006002eea())
             {
                 using (Ui.NoticeForm noticeForm = new Ui.NoticeForm())
                 {
@@ -172,7 +173,7 @@ namespace Startup
         // Clear watermark cache
         private void ClearWatermarkCache(object sender, EventArgs e) {
             // This clears the shared default cache instance, not a per-window one.
-            DefaultObject<__n61331435388073ccbfaf6f74.__n61331435388073ccbfaf6f74>.Default.Clear();
+            DefaultObject<WatermarkCache>.Default.Clear();
         }
 
         private void ViewModel_Cancel(object sender, CancelEventArgs e)

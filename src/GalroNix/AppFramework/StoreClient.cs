@@ -7,7 +7,7 @@ namespace GalroNix.AppFramework
     /// <summary>
     /// The client of the store: the product's data, its licence and its purchase.
     /// </summary>
-    public class StoreClient : __n4039f5127b846b670b42a355.__n4039f5127b846b670b42a355
+    public class StoreClient : AppContextCommon
     {
         private static string version;
         private static string productId;

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 
 using GalroNix.Framework;
+using GalroNix.WePDFWatermarkRemover.Core;
 using GalroNix.Windows.Converters;
 
 namespace GalroNix.WeConvert.Presentation
@@ -80,7 +81,7 @@ namespace GalroNix.WeConvert.Presentation
             {
                 try
                 {
-                    string target = Path.Combine(OutputFolder, Path.GetFileNameWithoutExtension(file) + __n1a3e5e7db256973a77cc24d7.__n1a3e5e7db256973a77cc24d7.__n14ea7a901955d74768a3ef82);
+                    string target = Path.Combine(OutputFolder, Path.GetFileNameWithoutExtension(file) + WatermarkRemoverContext.OutputExtension);
                     Converters.First(converter => converter.Support(file)).Convert(file, target);
                     States[file] = "Done";
                 }

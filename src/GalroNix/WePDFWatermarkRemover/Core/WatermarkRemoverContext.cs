@@ -1,23 +1,24 @@
 using System;
 using System.Windows.Forms;
 
+using GalroNix.AppFramework;
 using PdfSharp.Pdf.IO;
 
-namespace __n1a3e5e7db256973a77cc24d7
+namespace GalroNix.WePDFWatermarkRemover.Core
 {
     /// <summary>
     /// The running app context of this program.
     /// </summary>
-    public class __n1a3e5e7db256973a77cc24d7 : GalroNix.AppFramework.StoreClient, __n8beef052cb89447feebeb00e.__n8beef052cb89447feebeb00e
+    public class WatermarkRemoverContext : StoreClient, IFileValidator
     {
         /// <summary>
         /// The extension of output files.
         /// </summary>
-        public static string __n14ea7a901955d74768a3ef82 { get; set; }
+        public static string OutputExtension { get; set; }
 
-        public static GalroNix.AppFramework.AppProcessMode __n39e82771aa9db68033cfdf48 { get; set; }
+        public static AppProcessMode ProcessMode { get; set; }
 
-        public bool __n50e7275eae6566eec903fdb6(string file, IWin32Window owner)
+        public bool ValidateFile(string file, IWin32Window owner)
         {
             try
             {

@@ -12,14 +12,14 @@ using PdfSharp.Pdf.Content.Objects;
 using PdfSharp.Pdf.IO;
 using PdfSharp.Snippets.Font;
 
-namespace __nae1d08de98994bddf2068945
+namespace GalroNix.WePDFWatermarkRemover.Core
 {
     /// <summary>
     /// The PDF work: removing watermarks and stamping notices.
     /// </summary>
-    public static class __nae1d08de98994bddf2068945
+    public static class WatermarkProcessor
     {
-        static __nae1d08de98994bddf2068945()
+        static WatermarkProcessor()
         {
             GlobalFontSettings.FontResolver = new FailsafeFontResolver();
         }
@@ -27,16 +27,16 @@ namespace __nae1d08de98994bddf2068945
         /// <summary>
         /// The Creator written into each PDF saved here.
         /// </summary>
-        public static string __nb40afbd6dfe0c1d0c5fdfac6 { get; set; }
+        public static string Creator { get; set; }
 
         /// <summary>
         /// Writes target as source without its watermarks: the /Watermark annotations and the
         /// marked-content sequences tagged as watermark artifacts, whose texts go into the watermark
         /// cache, and the text-showing operators whose text the cache holds.
         /// </summary>
-        public static void __n9fb2af5609e8be5ebaa40853(string source, string target)
+        public static void RemoveWatermarks(string source, string target)
         {
-            __n61331435388073ccbfaf6f74.__n61331435388073ccbfaf6f74 cache = DefaultObject<__n61331435388073ccbfaf6f74.__n61331435388073ccbfaf6f74>.Default;
+            WatermarkCache cache = DefaultObject<WatermarkCache>.Default;
             using (PdfDocument document = PdfReader.Open(source, PdfDocumentOpenMode.Modify))
             {
                 foreach (PdfPage page in document.Pages)
@@ -89,7 +89,7 @@ namespace __nae1d08de98994bddf2068945
                     }
                     page.Contents.ReplaceContent(kept);
                 }
-                document.Info.Creator = __nb40afbd6dfe0c1d0c5fdfac6;
+                document.Info.Creator = Creator;
                 document.Save(target);
             }
         }
@@ -97,7 +97,7 @@ namespace __nae1d08de98994bddf2068945
         /// <summary>
         /// Stamps the lines of text on every page of the PDF, in place.
         /// </summary>
-        public static void __nf0b98751b83ea33ddc7e5ed2(string file, string[] lines)
+        public static void AddWatermark(string file, string[] lines)
         {
             using (PdfDocument document = PdfReader.Open(file, PdfDocumentOpenMode.Modify))
             {
@@ -112,7 +112,7 @@ namespace __nae1d08de98994bddf2068945
                         }
                     }
                 }
-                document.Info.Creator = __nb40afbd6dfe0c1d0c5fdfac6;
+                document.Info.Creator = Creator;
                 document.Save(file);
             }
         }

@@ -1,19 +1,19 @@
 using GalroNix.Windows.RecentItemManagement;
 
-namespace __n61331435388073ccbfaf6f74
+namespace GalroNix.WePDFWatermarkRemover.Core
 {
     /// <summary>
     /// The watermark texts learned by the remover, kept in a file of the application data folder.
     /// </summary>
-    public class __n61331435388073ccbfaf6f74
+    public class WatermarkCache
     {
         private readonly RecentItemList texts;
 
-        public __n61331435388073ccbfaf6f74()
+        public WatermarkCache()
         {
             texts = __n90e086de8d62fbe9903f4538.__n90e086de8d62fbe9903f4538.__n23e4cff3624041f24051d7c3(
                 __ne6217b99272ffe35c1b79a4b.__ne6217b99272ffe35c1b79a4b.__nbe847aeea81ec54060b9fab0(new string[] { "WatermarkCache.txt" }));
-            texts.Capacity = __n2eede4dd0ebddd4f98046311.__n2eede4dd0ebddd4f98046311.__n872324c01be8f5732e518ddb;
+            texts.Capacity = WatermarkCacheSettings.Capacity;
             texts.Load();
         }
 
