@@ -4,6 +4,7 @@ using System.IO;
 
 using GalroNix.AppFramework;
 using GalroNix.Framework;
+using GalroNix.Framework.IO;
 using GalroNix.WePDFWatermarkRemover.Core;
 using GalroNix.Windows.Converters;
 
@@ -68,7 +69,7 @@ namespace Filters
             if (!((StoreClient)AppContextCommonGeneric<WatermarkRemoverContext>.Default).__n8e802dc0119834f006002eea() && File.Exists(fileName)) {
                 // The same text is assigned to the app context in MainApplication. Only files that
                 // pass this check get the notice.
-                if (__nae8aeff2a6485ebee034a547.__nae8aeff2a6485ebee034a547.__ne300130a25e5353c64b19783(fileName, Resources.StringTable.GetText32())) {
+                if (FileNames.HasExtension(fileName, Resources.StringTable.GetText32())) {
                     // The notice is the product name followed by a fixed suffix.
                     String watermarkMessage =
                         Application.ProductName + Resources.StringTable.GetText33();

@@ -5,6 +5,7 @@ using System.Security;
 
 using GalroNix.AppFramework;
 using GalroNix.WePDFWatermarkRemover.Core;
+using GalroNix.Windows;
 using GalroNix.Windows.RecentItemManagement;
 using GalroNix.WePDFWatermarkRemover.Startup.Properties;
 using GalroNix.Windows.Forms;
@@ -32,8 +33,8 @@ namespace History
         public RecentFileConverter() {
             // The recent-items store is keyed by the string table entry. It survives restarts
             // because Load reads the saved list.
-            recentItems = __n90e086de8d62fbe9903f4538.__n90e086de8d62fbe9903f4538.__n23e4cff3624041f24051d7c3(
-                __ne6217b99272ffe35c1b79a4b.__ne6217b99272ffe35c1b79a4b.__nbe847aeea81ec54060b9fab0(new string[] { Resources.StringTable.GetText47() }));
+            recentItems = RecentItemManager.CreateList(
+                ApplicationDataFolder.GetPath(new string[] { Resources.StringTable.GetText47() }));
             // Capacity is set before Load so the saved list is not trimmed below 10000 entries.
             recentItems.Capacity = 10000;
             recentItems.Load();

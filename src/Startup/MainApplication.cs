@@ -8,6 +8,7 @@ using GalroNix.Windows.Forms;
 using GalroNix.WeConvert.Presentation;
 using GalroNix.AppFramework;
 using GalroNix.Framework;
+using GalroNix.Framework.Notification;
 using GalroNix.Windows.Forms.Ribbons;
 using GalroNix.Windows.Converters;
 using GalroNix.WePDFWatermarkRemover.Core;
@@ -156,7 +157,7 @@ namespace Startup
                     // The flag is cleared before Warn is called. Otherwise the modal warning could
                     // trigger another Changed event and show again.
                     this.recentFiles.warningPending = false;
-                    __n3c5b8c911306db8f4c53e0c6.__n3c5b8c911306db8f4c53e0c6.Warn
+                    Notifier.Warn
                         (mainWindow, string.Concat(Resources.StringTable.GetText45(), recentFiles.GetRemainingCount(), Resources.StringTable.GetText46()), null);
                 }
             }

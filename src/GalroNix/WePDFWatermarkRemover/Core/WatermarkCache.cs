@@ -1,3 +1,4 @@
+using GalroNix.Windows;
 using GalroNix.Windows.RecentItemManagement;
 
 namespace GalroNix.WePDFWatermarkRemover.Core
@@ -11,8 +12,8 @@ namespace GalroNix.WePDFWatermarkRemover.Core
 
         public WatermarkCache()
         {
-            texts = __n90e086de8d62fbe9903f4538.__n90e086de8d62fbe9903f4538.__n23e4cff3624041f24051d7c3(
-                __ne6217b99272ffe35c1b79a4b.__ne6217b99272ffe35c1b79a4b.__nbe847aeea81ec54060b9fab0(new string[] { "WatermarkCache.txt" }));
+            texts = RecentItemManager.CreateList(
+                ApplicationDataFolder.GetPath(new string[] { "WatermarkCache.txt" }));
             texts.Capacity = WatermarkCacheSettings.Capacity;
             texts.Load();
         }

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using GalroNix.AppFramework;
+using GalroNix.Framework.Notification;
 using PdfSharp.Pdf.IO;
 
 namespace GalroNix.WePDFWatermarkRemover.Core
@@ -27,7 +28,7 @@ namespace GalroNix.WePDFWatermarkRemover.Core
             }
             catch (Exception exc)
             {
-                __n3c5b8c911306db8f4c53e0c6.__n3c5b8c911306db8f4c53e0c6.Warn(owner, file + ": " + exc.Message, null);
+                Notifier.Warn(owner, file + ": " + exc.Message, null);
                 return false;
             }
         }

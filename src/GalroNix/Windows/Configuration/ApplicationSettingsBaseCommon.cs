@@ -14,7 +14,7 @@ namespace GalroNix.Windows.Configuration
 
         public ApplicationSettingsBaseCommon()
         {
-            path = __ne6217b99272ffe35c1b79a4b.__ne6217b99272ffe35c1b79a4b.__nbe847aeea81ec54060b9fab0(new string[] { GetType().Name + ".config" });
+            path = ApplicationDataFolder.GetPath(new string[] { GetType().Name + ".config" });
             if (File.Exists(path))
             {
                 foreach (string line in File.ReadAllLines(path))

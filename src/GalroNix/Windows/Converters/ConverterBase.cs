@@ -1,5 +1,7 @@
 using System.Linq;
 
+using GalroNix.Framework.IO;
+
 namespace GalroNix.Windows.Converters
 {
     /// <summary>
@@ -9,7 +11,7 @@ namespace GalroNix.Windows.Converters
     {
         public virtual bool Support(string file)
         {
-            return Filter.Extensions.Any(extension => __nae8aeff2a6485ebee034a547.__nae8aeff2a6485ebee034a547.__ne300130a25e5353c64b19783(file, extension));
+            return Filter.Extensions.Any(extension => FileNames.HasExtension(file, extension));
         }
 
         public abstract FileFilter Filter { get; }

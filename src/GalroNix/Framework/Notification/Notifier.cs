@@ -1,11 +1,11 @@
 using System.Windows.Forms;
 
-namespace __n3c5b8c911306db8f4c53e0c6
+namespace GalroNix.Framework.Notification
 {
     /// <summary>
     /// Shows warning message boxes.
     /// </summary>
-    public static class __n3c5b8c911306db8f4c53e0c6
+    public static class Notifier
     {
         public static void Warn(IWin32Window owner, string message, string caption)
         {

@@ -4,17 +4,17 @@ using System.Linq;
 
 using GalroNix.AppFramework;
 
-namespace __ne6217b99272ffe35c1b79a4b
+namespace GalroNix.Windows
 {
     /// <summary>
     /// Paths in the application data folder of the product.
     /// </summary>
-    public static class __ne6217b99272ffe35c1b79a4b
+    public static class ApplicationDataFolder
     {
         /// <summary>
         /// A path in the user's application data, in the store product's folder, which is made if missing.
         /// </summary>
-        public static string __nbe847aeea81ec54060b9fab0(string[] parts)
+        public static string GetPath(string[] parts)
         {
             string path = Path.Combine(new[] { Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), StoreClient.__n2b074417222bfbd48fae85c6 }.Concat(parts).ToArray());
             Directory.CreateDirectory(Path.GetDirectoryName(path));

@@ -1,16 +1,14 @@
-using GalroNix.Windows.RecentItemManagement;
-
-namespace __n90e086de8d62fbe9903f4538
+namespace GalroNix.Windows.RecentItemManagement
 {
     /// <summary>
     /// Makes recent-items lists.
     /// </summary>
-    public static class __n90e086de8d62fbe9903f4538
+    public static class RecentItemManager
     {
         /// <summary>
         /// A recent-items list kept in the file at path.
         /// </summary>
-        public static RecentItemList __n23e4cff3624041f24051d7c3(string path)
+        public static RecentItemList CreateList(string path)
         {
             return new RecentItemList(path);
         }
