@@ -6,6 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 
 using GalroNix.Framework;
+using GalroNix.WeConvert.Presentation;
 using GalroNix.Windows.Converters;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.Annotations;
@@ -44,9 +45,9 @@ namespace Tests
             return new TestApplication(folder);
         }
 
-        public __n5f6be6f51d644466a5041010.__n5f6be6f51d644466a5041010 CreateWindow()
+        public MainWindow CreateWindow()
         {
-            return (__n5f6be6f51d644466a5041010.__n5f6be6f51d644466a5041010)CreateMainForm();
+            return (MainWindow)CreateMainForm();
         }
 
         public static History.RecentFileConverter Converter

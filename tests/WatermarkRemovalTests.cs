@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 
+using GalroNix.Windows.Forms.Ribbons;
 using Xunit;
 
 namespace Tests
@@ -44,8 +45,8 @@ namespace Tests
                 Assert.DoesNotContain("CONFIDENTIAL", TestApplication.Read(target, out annotations));
 
                 var ribbon = window.Controls.OfType<System.Windows.Forms.ToolStrip>().Single();
-                var splitButton = (__n5a43a965b53e7ddd415ed7fe.__n5a43a965b53e7ddd415ed7fe)ribbon.Items[2];
-                ((__n5a43a965b53e7ddd415ed7fe.__n5a43a965b53e7ddd415ed7fe)splitButton.DropDownItems[1]).PerformButtonClick();
+                var splitButton = (RibbonButton)ribbon.Items[2];
+                ((RibbonButton)splitButton.DropDownItems[1]).PerformButtonClick();
                 TestApplication.Converter.Convert(untagged, target);
                 Assert.Contains("CONFIDENTIAL", TestApplication.Read(target, out annotations));
             }

@@ -15,16 +15,16 @@ using GalroNix.WePDFWatermarkRemover.Core;
 
 namespace Startup
 {
-    public partial class MainApplication : __n8dee4125e1e2c9d2bb7eddd7.__n8dee4125e1e2c9d2bb7eddd7
+    public partial class MainApplication : ApplicationBase
     {
         private History.RecentFileConverter recentFiles;
-        private __n5f6be6f51d644466a5041010.__n5f6be6f51d644466a5041010 mainWindow;
+        private MainWindow mainWindow;
 
         public MainApplication() {
             // The base setup runs before the store and context fields below are assigned.
-            base.__nf45e0868414b8d8fae01c4a9(false);
+            base.InitializeVisualStyles(false);
 
-            __n9f0709e504ac8eb5238533b1 = true;
+            ThrowUnhandledExceptions = true;
 
             // The prefix set here is the same entry that GetRemainingCount strips from the licence
             // data.
@@ -34,7 +34,7 @@ namespace Startup
             WatermarkRemoverContext.OutputExtension = Resources.StringTable.GetText32();
             WatermarkRemoverContext.ProcessMode = AppProcessMode.WePDFWatermarkRemover;
 
-            StoreClient.__nf0cfbdac55315d6a8f04030d(Resources.StringTable.GetText38());
+            StoreClient.SetVersion(Resources.StringTable.GetText38());
 
             StoreClient.__ne2955cf692fd34e913bcbf79(
                 Resources.StringTable.GetText39(), Resources.StringTable.GetText40(), true);
@@ -53,10 +53,10 @@ namespace Startup
             DefaultObject<ConverterRegistry>.Default.Converters.AddRange(new IConverter[] { recentFiles });
 
             // The store client calls this hook to build the conversion label.
-            StoreClient.__n1a966cd5c0d5d975fe564267 = PreConvertWork;
+            StoreClient.ConversionLabelHook = PreConvertWork;
 
             WatermarkProcessor.Creator =
-                StoreClient.__nc60fac5d152bc284fce67936;
+                StoreClient.ProductNameAndVersion;
         }
 
         /// <summary>
@@ -83,35 +83,35 @@ namespace Startup
         /// <returns></returns>
         protected override Form CreateMainForm()
         {
-            ((StoreClient)AppContextCommonGeneric<WatermarkRemoverContext>.Default).__n9f957e15855c0085194de4d2(GalroNix.WePDFWatermarkRemover.Startup.Properties.Resources.app);
+            ((StoreClient)AppContextCommonGeneric<WatermarkRemoverContext>.Default).SetIcon(GalroNix.WePDFWatermarkRemover.Startup.Properties.Resources.app);
 
             // Main app form
-            this.mainWindow = new __n5f6be6f51d644466a5041010.__n5f6be6f51d644466a5041010();
+            this.mainWindow = new MainWindow();
             // The handlers are attached before the ribbon button is added. This ensures Changed
             // events reach ViewModel_Changed from the start.
-            this.mainWindow.__n83717c3a0374b1790632857d = true;
+            this.mainWindow.AllowFileDrop = true;
             this.mainWindow.FormClosing += MainWindow_FormClosing;
-            this.mainWindow.ViewModel.__n0351dd1cb02c59df25944edd(ViewModel_Cancel);
-            this.mainWindow.ViewModel.__ndbd6689206e7aee3289636d2(ViewModel_Changed);
+            this.mainWindow.ViewModel.AddCancelHandler(ViewModel_Cancel);
+            this.mainWindow.ViewModel.AddChangedHandler(ViewModel_Changed);
 
             // The same factory builds both the split button and its first drop-down item. Each
             // call creates a separate instance with its own ShowAbout handler.
-            __n5a43a965b53e7ddd415ed7fe.__n5a43a965b53e7ddd415ed7fe ribbonPageMenu = this.CreateBrowserButton();
+            RibbonButton ribbonPageMenu = this.CreateBrowserButton();
             ribbonPageMenu.Style = RibbonButtonStyle.SplitDropDown;
             ribbonPageMenu.DropDownItems.Add(this.CreateBrowserButton());
             ribbonPageMenu.DropDownItems.Add(this.DMB());
 
-            this.mainWindow.__n7823bd4f991593b944ca16f6(ribbonPageMenu);
+            this.mainWindow.AddRibbonButton(ribbonPageMenu);
             return mainWindow;
         }
         /// <summary>
         /// This builds the drop-down entry that clears the watermark cache.
         /// </summary>
-        private __n5a43a965b53e7ddd415ed7fe.__n5a43a965b53e7ddd415ed7fe DMB()
+        private RibbonButton DMB()
         {
-            __n5a43a965b53e7ddd415ed7fe.__n5a43a965b53e7ddd415ed7fe ribbonButton = new __n5a43a965b53e7ddd415ed7fe.__n5a43a965b53e7ddd415ed7fe();
+            RibbonButton ribbonButton = new RibbonButton();
             ribbonButton.Text = GalroNix.WePDFWatermarkRemover.Startup.Properties.Resources.ClearWatermarkCache;
-            ribbonButton.__n37afb92a08c4a16e6d0939ba(ClearWatermarkCache);
+            ribbonButton.AddClickHandler(ClearWatermarkCache);
             ribbonButton.ToolTipDescription = GalroNix.WePDFWatermarkRemover.Startup.Properties.Resources.ClearWatermarkCacheToolTipDescription;
 
             return ribbonButton;
@@ -121,15 +121,15 @@ namespace Startup
         /// The compact and medium size modes are set before the 32-pixel image, and clicking opens
         /// the information dialog.
         /// </summary>
-        private __n5a43a965b53e7ddd415ed7fe.__n5a43a965b53e7ddd415ed7fe CreateBrowserButton()
+        private RibbonButton CreateBrowserButton()
         {
-            __n5a43a965b53e7ddd415ed7fe.__n5a43a965b53e7ddd415ed7fe ribbonButton = new __n5a43a965b53e7ddd415ed7fe.__n5a43a965b53e7ddd415ed7fe();
+            RibbonButton ribbonButton = new RibbonButton();
             ribbonButton.Text = Resources.StringTable.GetText43();
-            ribbonButton.__n9c5e2c3198adf7a89248a045(GalroNix.WePDFWatermarkRemover.Startup.Properties.Resources.Icon_Browser_16);
-            ribbonButton.__n5477214a5894d8b7dd1d57ac(RibbonElementSizeMode.Compact);
-            ribbonButton.__nd38ff1c02762df30e2b42cc7(RibbonElementSizeMode.Medium);
+            ribbonButton.SetSmallImage(GalroNix.WePDFWatermarkRemover.Startup.Properties.Resources.Icon_Browser_16);
+            ribbonButton.SetMinimumSizeMode(RibbonElementSizeMode.Compact);
+            ribbonButton.SetMaximumSizeMode(RibbonElementSizeMode.Medium);
             ribbonButton.Image = GalroNix.WePDFWatermarkRemover.Startup.Properties.Resources.Icon_Browser_32;
-            ribbonButton.__n37afb92a08c4a16e6d0939ba(ShowAbout);
+            ribbonButton.AddClickHandler(ShowAbout);
             ribbonButton.ToolTipDescription = Resources.StringTable.GetText44();
             return ribbonButton;
         }
@@ -166,7 +166,7 @@ namespace Startup
         // About
         private void ShowAbout(object sender, EventArgs e) {
             // The using block disposes the dialog after ShowDialog returns.
-            using (__n04af2c3338df61cc8c1d8df0.__n04af2c3338df61cc8c1d8df0 dialog = new __n04af2c3338df61cc8c1d8df0.__n04af2c3338df61cc8c1d8df0()) {
+            using (Ui.AboutDialog dialog = new Ui.AboutDialog()) {
                ((Form)dialog).ShowDialog();
             }
         }

@@ -36,17 +36,17 @@ namespace GalroNix.AppFramework
         /// <summary>
         /// Builds the conversion label from the converters' descriptions.
         /// </summary>
-        public static Func<string, string> __n1a966cd5c0d5d975fe564267 { get; set; }
+        public static Func<string, string> ConversionLabelHook { get; set; }
 
         /// <summary>
         /// The product name and version.
         /// </summary>
-        public static string __nc60fac5d152bc284fce67936
+        public static string ProductNameAndVersion
         {
             get { return __n2b074417222bfbd48fae85c6 + " " + version; }
         }
 
-        public static void __nf0cfbdac55315d6a8f04030d(string value)
+        public static void SetVersion(string value)
         {
             version = value;
         }
@@ -91,7 +91,7 @@ namespace GalroNix.AppFramework
             license = value;
         }
 
-        public void __n9f957e15855c0085194de4d2(Icon value)
+        public void SetIcon(Icon value)
         {
             Icon = value;
         }

@@ -38,7 +38,7 @@ namespace GalroNix.WeConvert.Presentation
         /// <summary>
         /// Adds a handler of the Cancel event, raised before a run starts.
         /// </summary>
-        public void __n0351dd1cb02c59df25944edd(CancelEventHandler handler)
+        public void AddCancelHandler(CancelEventHandler handler)
         {
             Cancel += handler;
         }
@@ -46,7 +46,7 @@ namespace GalroNix.WeConvert.Presentation
         /// <summary>
         /// Adds a handler of the Changed event, raised when files are added and when a run ends.
         /// </summary>
-        public void __ndbd6689206e7aee3289636d2(EventHandler handler)
+        public void AddChangedHandler(EventHandler handler)
         {
             Changed += handler;
         }

@@ -3,23 +3,23 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using GalroNix.WeConvert.Presentation;
+using GalroNix.Windows.Forms.Ribbons;
 
-namespace __n5f6be6f51d644466a5041010
+namespace GalroNix.WeConvert.Presentation
 {
     /// <summary>
     /// The main window: the ribbon, the files with their states, the output folder and the conversion label.
     /// </summary>
-    public class __n5f6be6f51d644466a5041010 : Form
+    public class MainWindow : Form
     {
         private readonly ToolStrip ribbon = new ToolStrip();
         private readonly ListView fileList = new ListView();
         private readonly TextBox outputFolder = new TextBox();
         private readonly Label conversionLabel = new Label();
 
-        public __n5f6be6f51d644466a5041010()
+        public MainWindow()
         {
-            Text = StoreClient.__nc60fac5d152bc284fce67936;
+            Text = StoreClient.ProductNameAndVersion;
             Icon = StoreClient.Current.Icon;
             ClientSize = new Size(640, 420);
 
@@ -47,7 +47,7 @@ namespace __n5f6be6f51d644466a5041010
 
             DragEnter += (sender, e) => e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.Copy : DragDropEffects.None;
             DragDrop += (sender, e) => ViewModel.Add((string[])e.Data.GetData(DataFormats.FileDrop));
-            ViewModel.__ndbd6689206e7aee3289636d2((sender, e) => UpdateView());
+            ViewModel.AddChangedHandler((sender, e) => UpdateView());
             UpdateView();
         }
 
@@ -56,7 +56,7 @@ namespace __n5f6be6f51d644466a5041010
         /// <summary>
         /// Whether files dropped on the window are added.
         /// </summary>
-        public bool __n83717c3a0374b1790632857d
+        public bool AllowFileDrop
         {
             get { return AllowDrop; }
             set { AllowDrop = value; }
@@ -65,7 +65,7 @@ namespace __n5f6be6f51d644466a5041010
         /// <summary>
         /// Puts a ribbon button on the ribbon.
         /// </summary>
-        public void __n7823bd4f991593b944ca16f6(__n5a43a965b53e7ddd415ed7fe.__n5a43a965b53e7ddd415ed7fe button)
+        public void AddRibbonButton(RibbonButton button)
         {
             ribbon.Items.Add(button);
         }
@@ -107,7 +107,7 @@ namespace __n5f6be6f51d644466a5041010
                 fileList.Items.Add(new ListViewItem(new[] { file, state }));
             }
             string type = string.Join(", ", ViewModel.Converters.Select(converter => converter.Filter.Description));
-            conversionLabel.Text = StoreClient.__n1a966cd5c0d5d975fe564267 == null ? type : StoreClient.__n1a966cd5c0d5d975fe564267(type);
+            conversionLabel.Text = StoreClient.ConversionLabelHook == null ? type : StoreClient.ConversionLabelHook(type);
         }
     }
 }

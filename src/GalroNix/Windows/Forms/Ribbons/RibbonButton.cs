@@ -4,19 +4,19 @@ using System.Windows.Forms;
 
 using GalroNix.Windows.Forms.Ribbons;
 
-namespace __n5a43a965b53e7ddd415ed7fe
+namespace GalroNix.Windows.Forms.Ribbons
 {
     /// <summary>
     /// A ribbon button: shows in its largest size mode, and as a split button with a drop-down when so styled.
     /// </summary>
-    public class __n5a43a965b53e7ddd415ed7fe : ToolStripSplitButton
+    public class RibbonButton : ToolStripSplitButton
     {
         private Image largeImage;
         private Image smallImage;
         private RibbonButtonStyle style;
         private RibbonElementSizeMode maximumSizeMode = RibbonElementSizeMode.Large;
 
-        public __n5a43a965b53e7ddd415ed7fe()
+        public RibbonButton()
         {
             ImageScaling = ToolStripItemImageScaling.None;
             Style = RibbonButtonStyle.Normal;
@@ -50,7 +50,7 @@ namespace __n5a43a965b53e7ddd415ed7fe
 
         public RibbonElementSizeMode MinimumSizeMode { get; private set; }
 
-        public void __n37afb92a08c4a16e6d0939ba(EventHandler handler)
+        public void AddClickHandler(EventHandler handler)
         {
             ButtonClick += handler;
         }
@@ -58,7 +58,7 @@ namespace __n5a43a965b53e7ddd415ed7fe
         /// <summary>
         /// Sets the small image, 16 pixels.
         /// </summary>
-        public void __n9c5e2c3198adf7a89248a045(Image image)
+        public void SetSmallImage(Image image)
         {
             smallImage = image;
             UpdateSizeMode();
@@ -67,7 +67,7 @@ namespace __n5a43a965b53e7ddd415ed7fe
         /// <summary>
         /// Sets the smallest size mode.
         /// </summary>
-        public void __n5477214a5894d8b7dd1d57ac(RibbonElementSizeMode mode)
+        public void SetMinimumSizeMode(RibbonElementSizeMode mode)
         {
             MinimumSizeMode = mode;
         }
@@ -75,7 +75,7 @@ namespace __n5a43a965b53e7ddd415ed7fe
         /// <summary>
         /// Sets the largest size mode, the one it shows in.
         /// </summary>
-        public void __nd38ff1c02762df30e2b42cc7(RibbonElementSizeMode mode)
+        public void SetMaximumSizeMode(RibbonElementSizeMode mode)
         {
             maximumSizeMode = mode;
             UpdateSizeMode();
