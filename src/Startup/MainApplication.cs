@@ -99,7 +99,7 @@ namespace Startup
             RibbonButton ribbonPageMenu = this.CreateBrowserButton();
             ribbonPageMenu.Style = RibbonButtonStyle.SplitDropDown;
             ribbonPageMenu.DropDownItems.Add(this.CreateBrowserButton());
-            ribbonPageMenu.DropDownItems.Add(this.DMB());
+            ribbonPageMenu.DropDownItems.Add(this.CreateClearWatermarkCacheButton());
 
             this.mainWindow.AddRibbonButton(ribbonPageMenu);
             return mainWindow;
@@ -107,7 +107,7 @@ namespace Startup
         /// <summary>
         /// This builds the drop-down entry that clears the watermark cache.
         /// </summary>
-        private RibbonButton DMB()
+        private RibbonButton CreateClearWatermarkCacheButton()
         {
             RibbonButton ribbonButton = new RibbonButton();
             ribbonButton.Text = GalroNix.WePDFWatermarkRemover.Startup.Properties.Resources.ClearWatermarkCache;
