@@ -33,7 +33,7 @@ namespace Filters
 
             // The null owner window means any prompt raised during this check has no parent form.
             return
-                ((IFileValidator)AppContextCommon.Default).ValidateFile(file, (IWin32Window)null);
+                ((IFileValidator)AppContextCommon.Default).ValidateFile(file, null);
         }
 
         #region Properties

@@ -83,7 +83,7 @@ namespace Startup
         /// <returns></returns>
         protected override Form CreateMainForm()
         {
-            ((StoreClient)AppContextCommonGeneric<WatermarkRemoverContext>.Default).SetIcon(GalroNix.WePDFWatermarkRemover.Startup.Properties.Resources.app);
+            AppContextCommonGeneric<WatermarkRemoverContext>.Default.SetIcon(GalroNix.WePDFWatermarkRemover.Startup.Properties.Resources.app);
 
             // Main app form
             this.mainWindow = new MainWindow();
@@ -167,7 +167,7 @@ namespace Startup
         private void ShowAbout(object sender, EventArgs e) {
             // The using block disposes the dialog after ShowDialog returns.
             using (Ui.AboutDialog dialog = new Ui.AboutDialog()) {
-               ((Form)dialog).ShowDialog();
+               dialog.ShowDialog();
             }
         }
 
