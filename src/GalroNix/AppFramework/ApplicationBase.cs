@@ -12,10 +12,10 @@ namespace GalroNix.AppFramework
         /// </summary>
         protected bool ThrowUnhandledExceptions { get; set; }
 
-        protected void InitializeVisualStyles(bool value)
+        protected void InitializeVisualStyles(bool compatibleTextRendering)
         {
             Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(value);
+            Application.SetCompatibleTextRenderingDefault(compatibleTextRendering);
         }
 
         protected abstract Form CreateMainForm();
